@@ -19,11 +19,9 @@ namespace SelsaLia.PWCAPI
 
 		public int SetUpOutputDeviceDesktop (String printerName)
 		{
-			int rc = 0;
+			int rc = -1;
 			Console.WriteLine ("Setup printer " + printerName);
 			try {
-				// rc stays 0 when the call throws (missing DLL, entry point not found), so callers
-				// cannot tell a failure here from a native result of 0.
 				rc = PWCAPI_Managed_SetUpOutput_DeviceDesktop (printerName);
 			} catch (Exception e) {
 				Console.WriteLine (e.StackTrace);
